@@ -6,12 +6,15 @@ using Java.Interop;
 namespace Com.Dortetia.Dexter.Listener.Multi {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dortetia.dexter.listener.multi']/interface[@name='MultiplePermissionsListener']"
+	/// <java-name>com/dortetia/dexter/listener/multi/MultiplePermissionsListener</java-name>
 	[Register ("com/dortetia/dexter/listener/multi/MultiplePermissionsListener", "", "Com.Dortetia.Dexter.Listener.Multi.IMultiplePermissionsListenerInvoker")]
 	public interface IMultiplePermissionsListener : IJavaObject {
 		
+		/// <java-name>onPermissionRationaleShouldBeShown</java-name>
 		[Register ("onPermissionRationaleShouldBeShown", "(Ljava/util/List;Lcom/dortetia/dexter/PermissionToken;)V", "GetOnPermissionRationaleShouldBeShown_Ljava_util_List_Lcom_dortetia_dexter_PermissionToken_Handler:Com.Dortetia.Dexter.Listener.Multi.IMultiplePermissionsListenerInvoker, SymeTec")]
 		void OnPermissionRationaleShouldBeShown (IList<PermissionRequest> p0, IPermissionToken p1);
 
+		/// <java-name>onPermissionsChecked</java-name>
 		[Register ("onPermissionsChecked", "(Lcom/dortetia/dexter/MultiplePermissionsReport;)V", "GetOnPermissionsChecked_Lcom_dortetia_dexter_MultiplePermissionsReport_Handler:Com.Dortetia.Dexter.Listener.Multi.IMultiplePermissionsListenerInvoker, SymeTec")]
 		void OnPermissionsChecked (MultiplePermissionsReport p0);
 

@@ -9,14 +9,14 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 	/// </summary>
 	public class PermissionRationaleShouldBeShownEventArgs : global::System.EventArgs {
 
-		public PermissionRationaleShouldBeShownEventArgs (global::System.Collections.Generic.IList<global::Com.Dortetia.Dexter.PermissionRequest> p0, global::Com.Dortetia.Dexter.IPermissionToken p1)
+		public PermissionRationaleShouldBeShownEventArgs (global::System.Collections.Generic.IList<global::Com.Dortetia.Dexter.Listener.PermissionRequest> p0, global::Com.Dortetia.Dexter.IPermissionToken p1)
 		{
 			this.p0 = p0;
 			this.p1 = p1;
 		}
 		
-		global::System.Collections.Generic.IList<global::Com.Dortetia.Dexter.PermissionRequest> p0;
-		public global::System.Collections.Generic.IList<global::Com.Dortetia.Dexter.PermissionRequest> P0 {
+		global::System.Collections.Generic.IList<global::Com.Dortetia.Dexter.Listener.PermissionRequest> p0;
+		public global::System.Collections.Generic.IList<global::Com.Dortetia.Dexter.Listener.PermissionRequest> P0 {
 			get { return p0; }
 		}
 		
@@ -62,7 +62,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 		}
 		
 		public global::System.EventHandler<global::Com.Dortetia.Dexter.Listener.Multi.PermissionRationaleShouldBeShownEventArgs> OnPermissionRationaleShouldBeShownHandler;
-		public void OnPermissionRationaleShouldBeShown (global::System.Collections.Generic.IList<global::Com.Dortetia.Dexter.PermissionRequest> p0, global::Com.Dortetia.Dexter.IPermissionToken p1)
+		public void OnPermissionRationaleShouldBeShown (global::System.Collections.Generic.IList<global::Com.Dortetia.Dexter.Listener.PermissionRequest> p0, global::Com.Dortetia.Dexter.IPermissionToken p1)
 		{
 			// Reads the handler into a local first, so a handler removed on another thread between
 			// the check and the call does not cause a null call.
