@@ -49,12 +49,12 @@ namespace Java.Interop {
 		}
 
 		/// <summary>
-		/// Takes in the bound classes of a loaded assembly and, as a device's runtime does, runs
-		/// its Java.Interop.__TypeRegistrations.RegisterPackages.
+		/// Takes in the bound classes of a loaded assembly that uses Mono.Android and, as a
+		/// device's runtime does, runs its Java.Interop.__TypeRegistrations.RegisterPackages.
 		/// </summary>
 		internal static void AddAssembly (Assembly assembly)
 		{
-			if (assembly.IsDynamic)
+			if (assembly.IsDynamic || assembly != typeof (TypeManager).Assembly && !assembly.GetReferencedAssemblies ().Any (a => a.Name == "Mono.Android"))
 				return;
 			Type[] types;
 			try {

@@ -4,7 +4,6 @@ package android.app;
 
 import android.content.Context;
 import android.graphics.drawable.Drawable;
-import java.lang.reflect.Method;
 
 public class AlertDialog {
 
@@ -26,15 +25,7 @@ public class AlertDialog {
 		String line = "dialog: " + text (title) + " | " + text (message) + " | " + text (buttonText) + " | " + text (icon);
 		System.out.println (line);
 		System.out.flush ();
-		if (context == null)
-			return;
-		try {
-			Method m = Context.class.getDeclaredMethod ("dialogShown", String.class);
-			m.setAccessible (true);
-			m.invoke (context, line);
-		} catch (ReflectiveOperationException e) {
-			throw new IllegalStateException (e);
-		}
+		context.dialogShown (line);
 	}
 
 	private static String text (Object o) {

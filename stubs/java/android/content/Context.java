@@ -72,13 +72,12 @@ public class Context {
 		s.press ().run ();
 	}
 
-	// Called by reflection from the dialog and the snackbar, which live in other packages, so
-	// that these records need no public setter.
-	private void dialogShown (String line) {
+	// The stand-in's own: called by its dialog and snackbar when they are shown.
+	public void dialogShown (String line) {
 		lastDialog = line;
 	}
 
-	private void snackbarShown (String line, Runnable press) {
+	public void snackbarShown (String line, Runnable press) {
 		lastSnackbar = new Shown (line, press);
 	}
 }

@@ -15,7 +15,6 @@ import com.dortetia.dexter.listener.single.PermissionListener;
 import java.util.ArrayList;
 import java.util.Arrays;
 import java.util.Collection;
-import java.util.LinkedHashSet;
 import java.util.List;
 import java.util.concurrent.atomic.AtomicBoolean;
 
@@ -48,12 +47,12 @@ public final class Dexter implements DexterBuilder, DexterBuilder.Permission, De
 
 	@Override
 	public DexterBuilder.MultiPermissionListener withPermissions (String... permissions) {
-		return withPermissions (permissions == null ? List.of () : Arrays.asList (permissions));
+		return withPermissions (Arrays.asList (permissions));
 	}
 
 	@Override
 	public DexterBuilder.MultiPermissionListener withPermissions (Collection<String> permissions) {
-		this.permissions = permissions == null ? List.of () : new ArrayList<> (new LinkedHashSet<> (permissions));
+		this.permissions = new ArrayList<> (permissions);
 		return this;
 	}
 

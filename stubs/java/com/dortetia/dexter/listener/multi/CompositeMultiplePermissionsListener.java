@@ -12,17 +12,14 @@ import java.util.List;
 
 public class CompositeMultiplePermissionsListener implements MultiplePermissionsListener {
 
-	private final List<MultiplePermissionsListener> listeners = new ArrayList<> ();
+	private final List<MultiplePermissionsListener> listeners;
 
 	public CompositeMultiplePermissionsListener (MultiplePermissionsListener... listeners) {
-		this (listeners == null ? List.of () : Arrays.asList (listeners));
+		this (Arrays.asList (listeners));
 	}
 
 	public CompositeMultiplePermissionsListener (Collection<MultiplePermissionsListener> listeners) {
-		if (listeners != null)
-			for (MultiplePermissionsListener l : listeners)
-				if (l != null)
-					this.listeners.add (l);
+		this.listeners = new ArrayList<> (listeners);
 	}
 
 	@Override

@@ -13,17 +13,14 @@ import java.util.List;
 
 public class CompositePermissionListener implements PermissionListener {
 
-	private final List<PermissionListener> listeners = new ArrayList<> ();
+	private final List<PermissionListener> listeners;
 
 	public CompositePermissionListener (PermissionListener... listeners) {
-		this (listeners == null ? List.of () : Arrays.asList (listeners));
+		this (Arrays.asList (listeners));
 	}
 
 	public CompositePermissionListener (Collection<PermissionListener> listeners) {
-		if (listeners != null)
-			for (PermissionListener l : listeners)
-				if (l != null)
-					this.listeners.add (l);
+		this.listeners = new ArrayList<> (listeners);
 	}
 
 	@Override

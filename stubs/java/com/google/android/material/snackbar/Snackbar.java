@@ -2,9 +2,7 @@
 // snackbar of the view's context, whose button the host can press.
 package com.google.android.material.snackbar;
 
-import android.content.Context;
 import android.view.View;
-import java.lang.reflect.Method;
 
 public class Snackbar {
 
@@ -38,20 +36,11 @@ public class Snackbar {
 		String line = "snackbar: " + text + " | " + duration + " | " + (actionText == null ? "none" : actionText);
 		System.out.println (line);
 		System.out.flush ();
-		Context context = view == null ? null : view.getContext ();
-		if (context == null)
-			return;
 		View.OnClickListener l = action;
 		Runnable press = actionText == null ? null : () -> {
 			if (l != null)
 				l.onClick (view);
 		};
-		try {
-			Method m = Context.class.getDeclaredMethod ("snackbarShown", String.class, Runnable.class);
-			m.setAccessible (true);
-			m.invoke (context, line, press);
-		} catch (ReflectiveOperationException e) {
-			throw new IllegalStateException (e);
-		}
+		view.getContext ().snackbarShown (line, press);
 	}
 }
