@@ -42,11 +42,6 @@ namespace Com.Dortetia.Dexter {
 
 		IntPtr class_ref;
 
-		public static global::Com.Dortetia.Dexter.IPermissionToken GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.IPermissionToken> (handle, transfer);
-		}
-
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))

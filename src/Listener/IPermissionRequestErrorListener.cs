@@ -38,11 +38,6 @@ namespace Com.Dortetia.Dexter.Listener {
 
 		IntPtr class_ref;
 
-		public static global::Com.Dortetia.Dexter.Listener.IPermissionRequestErrorListener GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.IPermissionRequestErrorListener> (handle, transfer);
-		}
-
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))

@@ -106,7 +106,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/dortetia/dexter/listener/multi/BaseMultiplePermissionsListener", typeof (BaseMultiplePermissionsListener));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dortetia/dexter/listener/multi/BaseMultiplePermissionsListener", typeof (BaseMultiplePermissionsListener));
 
 	}
 }

@@ -65,17 +65,19 @@ namespace Android.Runtime {
 					return;
 				string jar = Path.Combine (AppContext.BaseDirectory, "Mono.Android.jar");
 				WrapperDirectory = Directory.CreateTempSubdirectory ("mono-jcw-").FullName;
+				AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete (WrapperDirectory, true);
 				var options = new [] {
 					"-Djava.class.path=" + jar + Path.PathSeparator + WrapperDirectory,
 					"-Dmono.jcw.dir=" + WrapperDirectory,
 					"-Xrs",
 				};
+				IntPtr created = IntPtr.Zero;
 				Exception error = null;
 				// The JVM is made on a thread of its own with a stack of known size, not on the
 				// process's first thread, whose stack the JVM can't guard.
 				var t = new Thread (() => {
 					try {
-						Create (options);
+						created = Create (options);
 					} catch (Exception e) {
 						error = e;
 					}
@@ -84,13 +86,14 @@ namespace Android.Runtime {
 				t.Join ();
 				if (error != null)
 					throw new InvalidOperationException ("The JVM could not be started.", error);
+				AppDomain.CurrentDomain.AssemblyLoad += (s, e) => Java.Interop.TypeManager.AddAssembly (e.LoadedAssembly);
+				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
+					Java.Interop.TypeManager.AddAssembly (a);
+				vm = created;
 			}
-			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
-				Java.Interop.TypeManager.AddAssembly (a);
-			AppDomain.CurrentDomain.AssemblyLoad += (s, e) => Java.Interop.TypeManager.AddAssembly (e.LoadedAssembly);
 		}
 
-		static void Create (string[] options)
+		static IntPtr Create (string[] options)
 		{
 			IntPtr lib = NativeLibrary.Load (FindLibJvm ());
 			var create = (delegate* unmanaged<IntPtr*, IntPtr*, JavaVMInitArgs*, int>) NativeLibrary.GetExport (lib, "JNI_CreateJavaVM");
@@ -107,7 +110,7 @@ namespace Android.Runtime {
 			var detach = (delegate* unmanaged<IntPtr, int>) (*(IntPtr**) newVm) [5];
 			thread_env = IntPtr.Zero;
 			detach (newVm);
-			vm = newVm;
+			return newVm;
 		}
 
 		static string FindLibJvm ()
