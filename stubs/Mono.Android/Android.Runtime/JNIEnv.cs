@@ -198,12 +198,6 @@ namespace Android.Runtime {
 			return Checked (env, f (env, jobject, jclass, jmethod, parms));
 		}
 
-		internal static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			var f = (delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, byte>) Fn (out var env, 69);
-			return Checked (env, f (env, jobject, jclass, jmethod, parms)) != 0;
-		}
-
 		internal static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			var f = (delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, void>) Fn (out var env, 93);

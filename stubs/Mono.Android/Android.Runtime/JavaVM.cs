@@ -38,8 +38,6 @@ namespace Android.Runtime {
 		static IntPtr vm;
 		[ThreadStatic] static IntPtr thread_env;
 
-		internal static string WrapperDirectory { get; private set; }
-
 		/// <summary>
 		/// The JNIEnv* of the calling thread: the one a native call brought, else the thread is
 		/// attached (as a daemon, so the JVM never waits for it).
@@ -64,11 +62,11 @@ namespace Android.Runtime {
 				if (vm != IntPtr.Zero)
 					return;
 				string jar = Path.Combine (AppContext.BaseDirectory, "Mono.Android.jar");
-				WrapperDirectory = Directory.CreateTempSubdirectory ("mono-jcw-").FullName;
-				AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete (WrapperDirectory, true);
+				string wrappers = Directory.CreateTempSubdirectory ("mono-jcw-").FullName;
+				AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete (wrappers, true);
 				var options = new [] {
-					"-Djava.class.path=" + jar + Path.PathSeparator + WrapperDirectory,
-					"-Dmono.jcw.dir=" + WrapperDirectory,
+					"-Djava.class.path=" + jar + Path.PathSeparator + wrappers,
+					"-Dmono.jcw.dir=" + wrappers,
 					"-Xrs",
 				};
 				IntPtr created = IntPtr.Zero;
