@@ -32,7 +32,7 @@ namespace Com.Dortetia.Dexter {
 
 			// SetHandle must bind the local reference before FinishCreateInstance runs the Java
 			// constructor on it.
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
@@ -64,13 +64,13 @@ namespace Com.Dortetia.Dexter {
 			@"release";
 		[global::Android.Runtime.Register ("DEBUG")]
 		public const bool Debug = 
-			(bool) false;
+			false;
 		[global::Android.Runtime.Register ("FLAVOR")]
 		public const string Flavor = 
 			@"";
 		[global::Android.Runtime.Register ("VERSION_CODE")]
 		public const int VersionCode = 
-			(int) 1;
+			1;
 		[global::Android.Runtime.Register ("VERSION_NAME")]
 		public const string VersionName = 
 			@"1.0";

@@ -72,7 +72,7 @@ namespace Com.Dortetia.Dexter {
 		public static unsafe global::Com.Dortetia.Dexter.IDexterBuilderPermission WithActivity (global::Android.App.Activity p0)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("withActivity.(Landroid/app/Activity;)Lcom/dortetia/dexter/DexterBuilder$Permission;", __args);
 			return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.IDexterBuilderPermission> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}

@@ -90,7 +90,7 @@ namespace Com.Dortetia.Dexter {
 
 		public IDexterBuilderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -116,7 +116,7 @@ namespace Com.Dortetia.Dexter {
 		{
 			if (id_check == IntPtr.Zero)
 				id_check = JNIEnv.GetMethodID (class_ref, "check", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_check, null);
+			JNIEnv.CallVoidMethod (Handle, id_check, null);
 		}
 
 		static Delegate cb_onSameThread;
@@ -140,7 +140,7 @@ namespace Com.Dortetia.Dexter {
 		{
 			if (id_onSameThread == IntPtr.Zero)
 				id_onSameThread = JNIEnv.GetMethodID (class_ref, "onSameThread", "()Lcom/dortetia/dexter/DexterBuilder;");
-			return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.IDexterBuilder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_onSameThread), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.IDexterBuilder> (JNIEnv.CallObjectMethod (Handle, id_onSameThread), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_withErrorListener_Lcom_dortetia_dexter_listener_PermissionRequestErrorListener_;
@@ -167,7 +167,7 @@ namespace Com.Dortetia.Dexter {
 				id_withErrorListener_Lcom_dortetia_dexter_listener_PermissionRequestErrorListener_ = JNIEnv.GetMethodID (class_ref, "withErrorListener", "(Lcom/dortetia/dexter/listener/PermissionRequestErrorListener;)Lcom/dortetia/dexter/DexterBuilder;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.IDexterBuilder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_withErrorListener_Lcom_dortetia_dexter_listener_PermissionRequestErrorListener_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.IDexterBuilder> (JNIEnv.CallObjectMethod (Handle, id_withErrorListener_Lcom_dortetia_dexter_listener_PermissionRequestErrorListener_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

@@ -60,7 +60,7 @@ namespace Com.Dortetia.Dexter {
 
 		public IPermissionTokenInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -86,7 +86,7 @@ namespace Com.Dortetia.Dexter {
 		{
 			if (id_cancelPermissionRequest == IntPtr.Zero)
 				id_cancelPermissionRequest = JNIEnv.GetMethodID (class_ref, "cancelPermissionRequest", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_cancelPermissionRequest, null);
+			JNIEnv.CallVoidMethod (Handle, id_cancelPermissionRequest, null);
 		}
 
 		static Delegate cb_continuePermissionRequest;
@@ -110,7 +110,7 @@ namespace Com.Dortetia.Dexter {
 		{
 			if (id_continuePermissionRequest == IntPtr.Zero)
 				id_continuePermissionRequest = JNIEnv.GetMethodID (class_ref, "continuePermissionRequest", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_continuePermissionRequest, null);
+			JNIEnv.CallVoidMethod (Handle, id_continuePermissionRequest, null);
 		}
 
 	}

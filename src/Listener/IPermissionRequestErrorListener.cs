@@ -56,7 +56,7 @@ namespace Com.Dortetia.Dexter.Listener {
 
 		public IPermissionRequestErrorListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -85,7 +85,7 @@ namespace Com.Dortetia.Dexter.Listener {
 				id_onError_Lcom_dortetia_dexter_listener_DexterError_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/dortetia/dexter/listener/DexterError;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_Lcom_dortetia_dexter_listener_DexterError_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_dortetia_dexter_listener_DexterError_, __args);
 		}
 
 	}

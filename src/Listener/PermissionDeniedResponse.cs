@@ -58,7 +58,7 @@ namespace Com.Dortetia.Dexter.Listener {
 			// Java null. In the signature, "Z" is the JNI code for boolean and "V" for a void
 			// result.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JniArgumentValue (p1);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/dortetia/dexter/listener/PermissionRequest;Z)V", GetType (), __args);
 			// The handle has to be set between StartCreateInstance and FinishCreateInstance, which

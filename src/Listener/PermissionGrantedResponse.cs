@@ -52,7 +52,7 @@ namespace Com.Dortetia.Dexter.Listener {
 
 			// One argument slot for p0; a null request is sent as a Java null.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/dortetia/dexter/listener/PermissionRequest;)V", GetType (), __args);
 			// SetHandle comes before FinishCreateInstance so that the Java constructor, when it
 			// runs, can already find this managed peer.

@@ -154,7 +154,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi
         public virtual unsafe void OnPermissionsChecked (global::Com.Dortetia.Dexter.MultiplePermissionsReport p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-            __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod ("onPermissionsChecked.(Lcom/dortetia/dexter/MultiplePermissionsReport;)V", this, __args);
         }
 

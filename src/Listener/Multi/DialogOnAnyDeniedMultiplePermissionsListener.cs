@@ -303,7 +303,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi
                 const string __id = "withContext.(Landroid/content/Context;)Lcom/dortetia/dexter/listener/multi/DialogOnAnyDeniedMultiplePermissionsListener$Builder;";
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                     var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
                     // The static call returns a local reference, which the wrapper takes over
                     // through TransferLocalRef.
@@ -320,7 +320,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     // A null drawable is passed to Java as a null reference; no check is made
                     // here.
-                    __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                     return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Multi.DialogOnAnyDeniedMultiplePermissionsListener.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {

@@ -84,7 +84,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 		{
 			// GetObjectClass gives back a local reference. It is promoted to a global one so it
 			// outlives this JNI frame, and the local one is then freed at once.
-			IntPtr local_ref  = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref  = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -131,7 +131,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 			__args [0] = new JValue (native_p0);
 			// A null token is passed to Java as a null reference.
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onPermissionRationaleShouldBeShown_Ljava_util_List_Lcom_dortetia_dexter_PermissionToken_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onPermissionRationaleShouldBeShown_Ljava_util_List_Lcom_dortetia_dexter_PermissionToken_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
@@ -162,8 +162,8 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 			if (id_onPermissionsChecked_Lcom_dortetia_dexter_MultiplePermissionsReport_ == IntPtr.Zero)
 				id_onPermissionsChecked_Lcom_dortetia_dexter_MultiplePermissionsReport_ = JNIEnv.GetMethodID (class_ref, "onPermissionsChecked", "(Lcom/dortetia/dexter/MultiplePermissionsReport;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onPermissionsChecked_Lcom_dortetia_dexter_MultiplePermissionsReport_, __args);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			JNIEnv.CallVoidMethod  (Handle, id_onPermissionsChecked_Lcom_dortetia_dexter_MultiplePermissionsReport_, __args);
 		}
 
 		/// <summary>

@@ -57,7 +57,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/dortetia/dexter/listener/multi/MultiplePermissionsListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 		

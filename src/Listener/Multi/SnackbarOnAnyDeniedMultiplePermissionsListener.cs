@@ -109,7 +109,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 				const string __id = "with.(Landroid/view/View;I)Lcom/dortetia/dexter/listener/multi/SnackbarOnAnyDeniedMultiplePermissionsListener$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null view is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Multi.SnackbarOnAnyDeniedMultiplePermissionsListener.Builder> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -124,7 +124,7 @@ namespace Com.Dortetia.Dexter.Listener.Multi {
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 					__args [1] = new JniArgumentValue (native_p1);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					// The returned builder takes its own reference, so only the string argument is

@@ -100,7 +100,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 			// parameter and a void result.
 			const string __id = "onPermissionDenied.(Lcom/dortetia/dexter/listener/PermissionDeniedResponse;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			// InvokeVirtualVoidMethod dispatches virtually for this exact type and non-virtually
 			// for a managed subclass. So base.OnPermissionDenied called from an override runs the
 			// Java method instead of calling the override again.
@@ -138,7 +138,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 		{
 			const string __id = "onPermissionGranted.(Lcom/dortetia/dexter/listener/PermissionGrantedResponse;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -175,7 +175,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 		{
 			const string __id = "onPermissionRationaleShouldBeShown.(Lcom/dortetia/dexter/listener/PermissionRequest;Lcom/dortetia/dexter/PermissionToken;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			// p1 is cast to Java.Lang.Object to reach its handle, so a token that is not a
 			// Java.Lang.Object throws InvalidCastException; a null token goes to Java as null.
 			__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);

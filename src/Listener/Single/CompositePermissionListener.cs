@@ -140,7 +140,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 		{
 			const string __id = "onPermissionDenied.(Lcom/dortetia/dexter/listener/PermissionDeniedResponse;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			// The call is virtual for this exact type and non-virtual for a managed subclass, so a
 			// base call from an override reaches the Java method rather than recursing.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -177,7 +177,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 		{
 			const string __id = "onPermissionGranted.(Lcom/dortetia/dexter/listener/PermissionGrantedResponse;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			// A null p0 reaches Java as null; no check is made before the call.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
@@ -215,7 +215,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 		{
 			const string __id = "onPermissionRationaleShouldBeShown.(Lcom/dortetia/dexter/listener/PermissionRequest;Lcom/dortetia/dexter/PermissionToken;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			// p1 must be a Java.Lang.Object or the cast throws InvalidCastException; null passes
 			// through as a Java null.
 			__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);

@@ -120,7 +120,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/dortetia/dexter/listener/single/DialogOnDeniedPermissionListener;");
 				// TransferLocalRef gives the returned local reference to the wrapper. The wrapper
 				// then releases it, so no separate DeleteLocalRef is needed here.
-				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_withButtonText_I;
@@ -158,7 +158,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 					id_withButtonText_I = JNIEnv.GetMethodID (class_ref, "withButtonText", "(I)Lcom/dortetia/dexter/listener/single/DialogOnDeniedPermissionListener$Builder;");
 				// A primitive int goes into a JValue directly. No reference is created, so there
 				// is nothing to free afterwards.
-				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withButtonText_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withButtonText_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_withButtonText_Ljava_lang_String_;
@@ -197,7 +197,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 					// for arguments.
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withButtonText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withButtonText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// This runs even when the Java call throws, so the string reference is freed
@@ -264,7 +264,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 				// handle is passed, so no temporary reference has to be released.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withIcon_Landroid_graphics_drawable_Drawable_, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withIcon_Landroid_graphics_drawable_Drawable_, __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -294,7 +294,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 			{
 				if (id_withIcon_I == IntPtr.Zero)
 					id_withIcon_I = JNIEnv.GetMethodID (class_ref, "withIcon", "(I)Lcom/dortetia/dexter/listener/single/DialogOnDeniedPermissionListener$Builder;");
-				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withIcon_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withIcon_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_withMessage_I;
@@ -323,7 +323,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 			{
 				if (id_withMessage_I == IntPtr.Zero)
 					id_withMessage_I = JNIEnv.GetMethodID (class_ref, "withMessage", "(I)Lcom/dortetia/dexter/listener/single/DialogOnDeniedPermissionListener$Builder;");
-				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withMessage_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withMessage_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_withMessage_Ljava_lang_String_;
@@ -358,7 +358,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withMessage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withMessage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -391,7 +391,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 			{
 				if (id_withTitle_I == IntPtr.Zero)
 					id_withTitle_I = JNIEnv.GetMethodID (class_ref, "withTitle", "(I)Lcom/dortetia/dexter/listener/single/DialogOnDeniedPermissionListener$Builder;");
-				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withTitle_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withTitle_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_withTitle_Ljava_lang_String_;
@@ -424,7 +424,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withTitle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withTitle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);

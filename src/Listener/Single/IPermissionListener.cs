@@ -85,7 +85,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 		{
 			// GetObjectClass returns a local reference. It is promoted to a global reference so it
 			// outlives this call, and then the local one is dropped.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -122,7 +122,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 				id_onPermissionDenied_Lcom_dortetia_dexter_listener_PermissionDeniedResponse_ = JNIEnv.GetMethodID (class_ref, "onPermissionDenied", "(Lcom/dortetia/dexter/listener/PermissionDeniedResponse;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPermissionDenied_Lcom_dortetia_dexter_listener_PermissionDeniedResponse_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onPermissionDenied_Lcom_dortetia_dexter_listener_PermissionDeniedResponse_, __args);
 		}
 
 		static Delegate cb_onPermissionGranted_Lcom_dortetia_dexter_listener_PermissionGrantedResponse_;
@@ -149,7 +149,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 				id_onPermissionGranted_Lcom_dortetia_dexter_listener_PermissionGrantedResponse_ = JNIEnv.GetMethodID (class_ref, "onPermissionGranted", "(Lcom/dortetia/dexter/listener/PermissionGrantedResponse;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPermissionGranted_Lcom_dortetia_dexter_listener_PermissionGrantedResponse_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onPermissionGranted_Lcom_dortetia_dexter_listener_PermissionGrantedResponse_, __args);
 		}
 
 		static Delegate cb_onPermissionRationaleShouldBeShown_Lcom_dortetia_dexter_listener_PermissionRequest_Lcom_dortetia_dexter_PermissionToken_;
@@ -181,7 +181,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPermissionRationaleShouldBeShown_Lcom_dortetia_dexter_listener_PermissionRequest_Lcom_dortetia_dexter_PermissionToken_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onPermissionRationaleShouldBeShown_Lcom_dortetia_dexter_listener_PermissionRequest_Lcom_dortetia_dexter_PermissionToken_, __args);
 		}
 
 	}
