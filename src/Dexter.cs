@@ -248,8 +248,7 @@ namespace Com.Dortetia.Dexter {
 			global::Com.Dortetia.Dexter.Listener.Multi.IMultiplePermissionsListener p0 = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Multi.IMultiplePermissionsListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The managed result goes back to Java as a new local reference. A null result becomes
 			// a null reference.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithListener (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.WithListener (p0));
 		}
 #pragma warning restore 0169
 
@@ -377,8 +376,7 @@ namespace Com.Dortetia.Dexter {
 			// The permission name is copied into a managed string, and the Java string stays owned
 			// by the caller.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithPermission (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.WithPermission (p0));
 		}
 #pragma warning restore 0169
 
@@ -454,8 +452,7 @@ namespace Com.Dortetia.Dexter {
 		{
 			global::Com.Dortetia.Dexter.IDexterBuilderPermission __this = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.IDexterBuilderPermission> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.ICollection<string> p0 = global::Android.Runtime.JavaCollection<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithPermissions (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.WithPermissions (p0));
 		}
 #pragma warning restore 0169
 
@@ -545,8 +542,7 @@ namespace Com.Dortetia.Dexter {
 		{
 			global::Com.Dortetia.Dexter.IDexterBuilderSinglePermissionListener __this = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.IDexterBuilderSinglePermissionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dortetia.Dexter.Listener.Single.IPermissionListener p0 = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.IPermissionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithListener (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.WithListener (p0));
 		}
 #pragma warning restore 0169
 

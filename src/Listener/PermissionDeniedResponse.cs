@@ -78,8 +78,7 @@ namespace Com.Dortetia.Dexter.Listener {
 				const string __id = "isPermanentlyDenied.()Z";
 				// The call is always virtual, which is sound here because the class is sealed and
 				// no managed override can be re-entered.
-				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 			}
 		}
 

@@ -197,8 +197,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 					// for arguments.
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withButtonText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withButtonText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// This runs even when the Java call throws, so the string reference is freed
 					// on every path.
@@ -226,8 +225,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 					__args [0] = new JValue (p0);
 					// The call goes through the class rather than an instance, matching the static
 					// lookup above.
-					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallStaticObjectMethod  (class_ref, id_withContext_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallStaticObjectMethod  (class_ref, id_withContext_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -264,8 +262,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 				// handle is passed, so no temporary reference has to be released.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withIcon_Landroid_graphics_drawable_Drawable_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withIcon_Landroid_graphics_drawable_Drawable_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_withIcon_I;
@@ -358,8 +355,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withMessage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withMessage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -424,8 +420,7 @@ namespace Com.Dortetia.Dexter.Listener.Single {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withTitle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Com.Dortetia.Dexter.Listener.Single.DialogOnDeniedPermissionListener.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withTitle_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
